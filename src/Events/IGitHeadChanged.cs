@@ -1,0 +1,10 @@
+using PELTELOR.ElreVia.Core.Components;
+
+namespace PELTELOR.ElreVia.Git.GitIntegration.Events
+{
+    [ReleasedInterface]
+    public interface IGitHeadChanged
+    {
+        int ProjectHandle { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using PELTELOR.ElreVia.Core.Components;
+
+namespace PELTELOR.ElreVia.Git.GitIntegration
+{
+    [ReleasedInterface]
+    public interface IStringRepresentableArgument
+    {
+        string StringRepresentation { get; }
+    }
+}
