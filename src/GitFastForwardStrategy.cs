@@ -1,0 +1,6 @@
+namespace PELTELOR.ElreVia.Git.GitIntegration
+{
+    public enum GitFastForwardStrategy
+    {
+    }
+}

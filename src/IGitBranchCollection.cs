@@ -1,0 +1,9 @@
+using PELTELOR.ElreVia.Core.Components;
+
+namespace PELTELOR.ElreVia.Git.GitIntegration
+{
+    [ReleasedInterface]
+    public interface IGitBranchCollection
+    {
+    }
+}

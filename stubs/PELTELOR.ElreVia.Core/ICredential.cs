@@ -1,0 +1,7 @@
+// Stands in for the host's assembly PELTELOR.ElreVia.Core, which can't be had here.
+namespace PELTELOR.ElreVia.Core
+{
+    public interface ICredential
+    {
+    }
+}
