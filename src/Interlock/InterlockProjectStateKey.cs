@@ -15,7 +15,7 @@ namespace PELTELOR.ElreVia.Git.GitIntegration.Interlock
         UnderSVNVersionControl,
 
         /// <summary>
-        /// Project is state is under Git version control
+        /// Project is under Git version control
         /// </summary>
         [ReleasedEnumMemberAttribute]
         UnderGitVersionControl,
